@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class ExplodeOnCollision : MonoBehaviour
 {
+	public GameObject explosionPrefab;
+
 	public void OnCollisionEnter(Collision collision)
 	{
 		ContactPoint contactPoint = collision.contacts[0];

@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class TimedSoundDestroyer : MonoBehaviour
 {
+	public AudioSource player;
+	public AudioClip explosionsound;
+
 	public void Start()
 	{
 		player.PlayOneShot(explosionsound);
