@@ -17,6 +17,6 @@ public partial class ScrollUV : MonoBehaviour
 	{
 		// The offset grows with Time.time: at 0.5 speed it is 5 after ten seconds, and wrapping
 		// comes from the texture's repeat mode.
-		((Renderer)GetComponent(typeof(Renderer))).material.mainTextureOffset = new Vector2(Time.time * scrollSpeed_X, Time.time * scrollSpeed_Y);
+		GetComponent<Renderer>().material.mainTextureOffset = new Vector2(Time.time * scrollSpeed_X, Time.time * scrollSpeed_Y);
 	}
 }

@@ -25,9 +25,9 @@ namespace UnityEngine
 	{
 		public GameObject gameObject = new();
 
-		public Object GetComponent(Type type)
+		public T GetComponent<T>() where T : Object
 		{
-			return Array.Find(gameObject.components, type.IsInstanceOfType);
+			return (T)Array.Find(gameObject.components, component => component is T);
 		}
 	}
 
